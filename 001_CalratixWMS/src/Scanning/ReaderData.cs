@@ -1,0 +1,9 @@
+namespace Calratix.WMS.Scanning
+{
+	/// <summary>
+	/// Data of one read, handed to a scan reader event handler.
+	/// </summary>
+	public class ReaderData
+	{
+	}
+}
