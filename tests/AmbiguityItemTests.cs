@@ -22,7 +22,7 @@ namespace Calratix.WMS.Tests
             CalratixXmlDocument document = new CalratixXmlDocument();
             XmlElement root = document.CreateElement("Candidates");
             document.AppendChild(root);
-            ((IXmlWritable)item).ToXml(document, root, XmlSaveFlags.None);
+            item.ToXml(document, root, XmlSaveFlags.None);
             return Element(document.OuterXml).FirstChild as XmlElement;
         }
 
